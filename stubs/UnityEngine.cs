@@ -51,7 +51,7 @@ namespace UnityEngine
 
     public static class Input
     {
-        public static KeyCode keyDown; // set by Program.cs each frame
+        public static KeyCode keyDown;
         public static bool GetKeyDown(KeyCode key) => key == keyDown;
     }
 
