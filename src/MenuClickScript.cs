@@ -60,6 +60,8 @@ public class MenuClickScript : MonoBehaviour {
 
     private void RequestBanner()
     {
+        bannerView?.Destroy();
+        interstitial?.Destroy();
         bannerView = new BannerView(BANNER_ID, AdSize.SmartBanner, AdPosition.Bottom);
         interstitial = new InterstitialAd(FULL_SCREEN_ID);
         // Load the interstitial with the request.

@@ -16,6 +16,7 @@ public class BannerView
 
     public BannerView(string adUnitId, AdSize size, AdPosition position) { this.adUnitId = adUnitId; this.position = position; }
     public void LoadAd(AdRequest request) => loaded = true;
+    public void Destroy() => loaded = false;
     public void Show() { if (loaded) Console.WriteLine("banner " + adUnitId + " shown at " + position); }
 }
 
@@ -27,6 +28,7 @@ public class InterstitialAd
     public InterstitialAd(string adUnitId) { this.adUnitId = adUnitId; }
     public void LoadAd(AdRequest request) => loaded = true;
     public bool IsLoaded() => loaded;
+    public void Destroy() => loaded = false;
     // A shown ad is used up.
     public void Show() { Console.WriteLine("full-screen ad " + adUnitId + " shown"); loaded = false; }
 }
